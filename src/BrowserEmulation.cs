@@ -1,0 +1,57 @@
+using Microsoft.Win32;
+using System.Diagnostics;
+using App.Strings;
+
+namespace Launcher
+{
+    /// <summary>
+    /// Sets or removes this user's browser emulation value for the running executable.
+    /// </summary>
+    internal class BrowserEmulation
+    {
+        private const string SbKey = "SOFTWARE\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION";
+
+        /// <summary>
+        /// The value name is the process name plus a fixed suffix. Renaming the executable writes a
+        /// different entry and leaves the old one behind.
+        /// </summary>
+        private static string SbPair()
+        {
+            return Process.GetCurrentProcess().ProcessName + StringTable.LookupString79();
+        }
+
+        public static void EnableEmulation()
+        {
+            const int value = 12001;
+            var modify = Registry.CurrentUser.OpenSubKey(StringTable.LookupString80(), true);
+            // OpenSubKey returns null when the key is absent, so the key is created with write
+            // access.
+            if (modify == null)
+            {
+                modify = Registry.CurrentUser.CreateSubKey(StringTable.LookupString80(), RegistryKeyPermissionCheck.ReadWriteSubTree);
+            }
+            var sbkey = SbPair();
+            object curVer = modify?.GetValue(sbkey);
+            // Writes only when the value is missing or differs, so repeated launches skip the
+            // write.
+            if (curVer == null || (int)curVer != value)
+            {
+                modify?.SetValue(sbkey, value, RegistryValueKind.DWord);
+            }
+            modify?.Close();
+        }
+
+        public static void DisableEmulation()
+        {
+            var modify = Registry.CurrentUser.OpenSubKey(StringTable.LookupString80(), true);
+            string sbkey = SbPair();
+            // DeleteValue throws for a value that does not exist, so its presence is checked
+            // first.
+            if (modify?.GetValue(sbkey) != null)
+            {
+                modify?.DeleteValue(sbkey);
+            }
+            modify?.Close();
+        }
+    }
+}

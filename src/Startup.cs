@@ -1,0 +1,73 @@
+using Microsoft.Win32;
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using App.Strings;
+
+namespace Launcher
+{
+    /// <summary>
+    /// Loads the encrypted launcher configuration into Config on a background thread, so the window
+    /// is not blocked while the file is read and decrypted.
+    /// </summary>
+    internal class Startup
+    {
+        public static void StartWorker()
+        {
+            Bootstrap.RunConsole(StringTable.LookupString74(), new string[0]);
+            Bootstrap.HideConsole();
+
+            var worker = new BackgroundWorker();
+            // Runs on a thread-pool thread. A missing file, fewer than seven parts or a
+            // non-numeric seventh part all land in the catch, which shows the message and exits.
+            worker.DoWork += delegate
+            {
+                try
+                {
+                    // Get Filepath
+                    if (!File.Exists(Config.BFilePath))
+                    {
+                        throw new Exception(Messages.Translate(StringTable.LookupString75()));
+                    }
+
+                    // Split Parts
+                    var SplitParts = Regex.Split(StringCipher.Decrypt(File.ReadAllText(Config.BFilePath), StringTable.LookupString76()), StringTable.LookupString77());
+
+                    // Save Parts
+                    Config.LoginUrl = SplitParts[0];
+                    // Parts are positional. The decrypted file must list its fields in exactly
+                    // this order, 0 to 6.
+                    Config.WhiteList = SplitParts[1];
+                    Config.ClientPath = SplitParts[2];
+                    Config.AppMutex = SplitParts[3];
+                    Config.PatcherHash = SplitParts[4];
+                    Config.PatchVersion = SplitParts[5];
+                    // int.Parse throws FormatException on non-numeric text, and the catch below
+                    // handles it.
+                    Config.EmuValue = int.Parse(SplitParts[6]);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    Application.Exit();
+                }
+            };
+            // Raised once DoWork returns, whether it finished normally or through the catch.
+            worker.RunWorkerCompleted += delegate
+            {
+                Bootstrap.RunConsole(StringTable.LookupString78(), new string[0]);
+                Bootstrap.RunConsole();
+            };
+            if (worker.IsBusy)
+            {
+                MessageBox.Show(Messages.Translate(StringTable.LookupString75()));
+                Application.Exit();
+                return;
+            }
+            worker.RunWorkerAsync();
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using App.Strings;
+
+namespace Launcher
+{
+    /// <summary>
+    /// String encryption using Rijndael in CBC mode, a key derived from the passphrase and a fixed
+    /// IV taken from the string table.
+    /// </summary>
+    internal class StringCipher
+    {
+        private const string Key = "YOUR_KEY_HERE";
+        private const int Bin = 256;
+
+        public static string Encrypt(string plain, string tkey)
+        {
+            byte[] iv = Encoding.UTF8.GetBytes(StringTable.LookupString82());
+            byte[] bytes = Encoding.UTF8.GetBytes(plain);
+            // Bin / 8 = 256 / 8 = 32 bytes, giving a 256-bit key. With a null salt, the same
+            // passphrase always yields the same key.
+            byte[] keys = new PasswordDeriveBytes(tkey, null).GetBytes(Bin / 8);
+            ICryptoTransform encryptor = new RijndaelManaged
+            {
+                Mode = CipherMode.CBC
+
+            }.CreateEncryptor(keys, iv);
+
+            MemoryStream msEncrypt = new MemoryStream();
+            CryptoStream csEncrypt = new CryptoStream(msEncrypt, encryptor, CryptoStreamMode.Write);
+
+            csEncrypt.Write(bytes, 0, bytes.Length);
+            // FlushFinalBlock writes the last padded block. Without it, the output lacks its final
+            // block.
+            csEncrypt.FlushFinalBlock();
+
+            byte[] encrypted = msEncrypt.ToArray();
+            msEncrypt.Close();
+            csEncrypt.Close();
+            return System.Convert.ToBase64String(encrypted);
+        }
+
+        /// <summary>
+        /// Reverses Encrypt: Base64 in, UTF-8 text out. Decryption needs the same passphrase that
+        /// was used to encrypt.
+        /// </summary>
+        public static string Decrypt(string encrypt, string tkey)
+        {
+            byte[] iv = Encoding.ASCII.GetBytes(StringTable.LookupString82());
+            byte[] array = System.Convert.FromBase64String(encrypt);
+            byte[] keys = new PasswordDeriveBytes(tkey, null).GetBytes(Bin / 8);
+            ICryptoTransform decryptor = new RijndaelManaged
+            {
+                Mode = CipherMode.CBC
+
+            }.CreateDecryptor(keys, iv);
+
+            MemoryStream msDecrypt = new MemoryStream(array);
+            CryptoStream csDecrypt = new CryptoStream(msDecrypt, decryptor, CryptoStreamMode.Read);
+
+            // Padded plaintext is never longer than the ciphertext, so a buffer of the ciphertext
+            // length is large enough.
+            byte[] temp = new byte[array.Length];
+            int counter = csDecrypt.Read(temp, 0, temp.Length);
+            msDecrypt.Close();
+            csDecrypt.Close();
+            // Only the bytes actually read are decoded, so the unused tail of the buffer is
+            // dropped.
+            return Encoding.UTF8.GetString(temp, 0, counter);
+        }
+    }
+}
