@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using App.Strings;
@@ -35,6 +36,37 @@ namespace Launcher.Tests
         {
             Config.BFilePath = Path.Combine(Path.GetTempPath(), "Launcher.Tests.cfg");
             File.WriteAllText(Config.BFilePath, StringCipher.Encrypt(string.Join(StringTable.LookupString77(), parts), StringTable.LookupString76()));
+        }
+
+        // Answers every message box opened while the action runs, on whichever thread, as a user
+        // pressing OK; returns their texts.
+        public static List<string> AnswerMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            var answered = new HashSet<Form>();
+            var textField = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (new System.Threading.Timer(delegate
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox) && f.IsHandleCreated).ToArray())
+                {
+                    lock (texts)
+                    {
+                        if (answered.Add(box))
+                        {
+                            texts.Add((string)textField.GetValue(box));
+                            box.BeginInvoke((Action)box.Close);
+                        }
+                    }
+                }
+            }, null, 100, 100))
+            {
+                action();
+            }
+            lock (texts)
+            {
+                return texts;
+            }
         }
 
         // Opens the main window as Program does; its Load starts loading the configuration.
