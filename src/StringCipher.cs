@@ -62,7 +62,12 @@ namespace Launcher
             // Padded plaintext is never longer than the ciphertext, so a buffer of the ciphertext
             // length is large enough.
             byte[] temp = new byte[array.Length];
-            int counter = csDecrypt.Read(temp, 0, temp.Length);
+            int counter = 0;
+            int read;
+            while ((read = csDecrypt.Read(temp, counter, temp.Length - counter)) > 0)
+            {
+                counter += read;
+            }
             msDecrypt.Close();
             csDecrypt.Close();
             // Only the bytes actually read are decoded, so the unused tail of the buffer is
