@@ -95,13 +95,13 @@ namespace Launcher
                     int value = int.Parse(registryKey.GetValue(StringTable.LookupString129()).ToString());
                     // 0 means unchecked and any other number means checked. The same rule applies
                     // to checkBox1 and checkBox2 below.
-                    checkBox5.Checked = ((value == 0) ? false : true);
+                    checkBox5.Checked = value != 0;
                 }
                 if (registryKey.GetValue(StringTable.LookupString130()) != null)
                 {
                     // 0 selects radioButton1 and any other value selects radioButton2. Save writes
                     // the same mapping back.
-                    if ((int.Parse(registryKey.GetValue(StringTable.LookupString130()).ToString())) == 0)
+                    if (int.Parse(registryKey.GetValue(StringTable.LookupString130()).ToString()) == 0)
                     {
                         radioButton1.Checked = true;
                     }
@@ -113,12 +113,12 @@ namespace Launcher
                 if (registryKey.GetValue(StringTable.LookupString131()) != null)
                 {
                     int value = int.Parse(registryKey.GetValue(StringTable.LookupString131()).ToString());
-                    checkBox1.Checked = ((value == 0) ? false : true);
+                    checkBox1.Checked = value != 0;
                 }
                 if (registryKey.GetValue(StringTable.LookupString132()) != null)
                 {
                     int value = int.Parse(registryKey.GetValue(StringTable.LookupString132()).ToString());
-                    checkBox2.Checked = ((value == 0) ? false : true);
+                    checkBox2.Checked = value != 0;
                 }
                 if (registryKey.GetValue(StringTable.LookupString133()) != null)
                 {
@@ -138,7 +138,7 @@ namespace Launcher
             // Also raised while Load binds and selects items, so labels are relabelled during
             // loading as well as on a user change.
             this._lang = comboBox1.SelectedIndex;
-            GForm_SelectLng();
+            SelectLanguage();
         }
 
         // Close Settings Clicked
@@ -149,27 +149,27 @@ namespace Launcher
         }
 
         // Save Btn Enter
-        private void onSaveDown(object sender, EventArgs e)
+        private void onSaveEnter(object sender, EventArgs e)
         {
-            button2.BackgroundImage = (Image)Images.SaveBtnEnter();
+            button2.BackgroundImage = Images.SaveBtnEnter();
         }
 
         // Save Btn Leave
-        private void onSaveUp(object sender, EventArgs e)
+        private void onSaveLeave(object sender, EventArgs e)
         {
-            button2.BackgroundImage = (Image)Images.SaveBtnLeave();
+            button2.BackgroundImage = Images.SaveBtnLeave();
         }
 
         // Close Btn Up
-        private void onMouseUp(object sender, MouseEventArgs e)
+        private void onCloseMouseUp(object sender, MouseEventArgs e)
         {
-            button1.BackgroundImage = (Image)Images.CloseEnter();
+            button1.BackgroundImage = Images.CloseEnter();
         }
 
         // Close Btn Down
-        private void onMouseDown(object sender, MouseEventArgs e)
+        private void onCloseMouseDown(object sender, MouseEventArgs e)
         {
-            button1.BackgroundImage = (Image)Images.CloseClick();
+            button1.BackgroundImage = Images.CloseClick();
         }
 
         // Save this Setting
@@ -213,27 +213,27 @@ namespace Launcher
         }
 
         // Close Btn Enter
-        private void onCloseDown(object sender, EventArgs e)
+        private void onCloseEnter(object sender, EventArgs e)
         {
-            button1.BackgroundImage = (Image)Images.CloseEnter();
+            button1.BackgroundImage = Images.CloseEnter();
         }
 
         // Close Btn Leave
-        private void onCloseUp(object sender, EventArgs e)
+        private void onCloseLeave(object sender, EventArgs e)
         {
-            button1.BackgroundImage = (Image)Images.CloseLeave();
+            button1.BackgroundImage = Images.CloseLeave();
         }
 
         // Save Btn Up
-        private void onMouseUp2(object sender, MouseEventArgs e)
+        private void onSaveMouseUp(object sender, MouseEventArgs e)
         {
-            button2.BackgroundImage = (Image)Images.SaveBtnEnter();
+            button2.BackgroundImage = Images.SaveBtnEnter();
         }
 
         // Save Btn Down 
-        private void onMouseDown2(object sender, MouseEventArgs e)
+        private void onSaveMouseDown(object sender, MouseEventArgs e)
         {
-            button2.BackgroundImage = (Image)Images.SaveBtnClick();
+            button2.BackgroundImage = Images.SaveBtnClick();
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace Launcher
         /// text unchanged. Some strings, such as LookupString147 and LookupString140, are shared
         /// between languages.
         /// </summary>
-        private void GForm_SelectLng()
+        private void SelectLanguage()
         {
             if (_lang == 0)
             {
@@ -484,11 +484,11 @@ namespace Launcher
             this.button1.TabIndex = 15;
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.doClose);
-            this.button1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onMouseDown);
-            this.button1.MouseEnter += new System.EventHandler(this.onCloseDown);
-            this.button1.MouseLeave += new System.EventHandler(this.onCloseUp);
-            this.button1.MouseHover += new System.EventHandler(this.onCloseDown);
-            this.button1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.onMouseUp);
+            this.button1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onCloseMouseDown);
+            this.button1.MouseEnter += new System.EventHandler(this.onCloseEnter);
+            this.button1.MouseLeave += new System.EventHandler(this.onCloseLeave);
+            this.button1.MouseHover += new System.EventHandler(this.onCloseEnter);
+            this.button1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.onCloseMouseUp);
             // 
             // button2
             // 
@@ -503,11 +503,11 @@ namespace Launcher
             this.button2.TabIndex = 16;
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.doSave);
-            this.button2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onMouseDown2);
-            this.button2.MouseEnter += new System.EventHandler(this.onSaveDown);
-            this.button2.MouseLeave += new System.EventHandler(this.onSaveUp);
-            this.button2.MouseHover += new System.EventHandler(this.onSaveDown);
-            this.button2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.onMouseUp2);
+            this.button2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.onSaveMouseDown);
+            this.button2.MouseEnter += new System.EventHandler(this.onSaveEnter);
+            this.button2.MouseLeave += new System.EventHandler(this.onSaveLeave);
+            this.button2.MouseHover += new System.EventHandler(this.onSaveEnter);
+            this.button2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.onSaveMouseUp);
             // 
             // checkBox5
             // 
