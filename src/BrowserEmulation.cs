@@ -9,13 +9,13 @@ namespace Launcher
     /// </summary>
     internal class BrowserEmulation
     {
-        private const string SbKey = "SOFTWARE\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION";
+        private const string EmulationKey = "SOFTWARE\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION";
 
         /// <summary>
         /// The value name is the process name plus a fixed suffix. Renaming the executable writes a
         /// different entry and leaves the old one behind.
         /// </summary>
-        private static string SbPair()
+        private static string ValueName()
         {
             return Process.GetCurrentProcess().ProcessName + StringTable.LookupString79();
         }
@@ -23,35 +23,35 @@ namespace Launcher
         public static void EnableEmulation()
         {
             const int value = 12001;
-            var modify = Registry.CurrentUser.OpenSubKey(StringTable.LookupString80(), true);
+            var key = Registry.CurrentUser.OpenSubKey(StringTable.LookupString80(), true);
             // OpenSubKey returns null when the key is absent, so the key is created with write
             // access.
-            if (modify == null)
+            if (key == null)
             {
-                modify = Registry.CurrentUser.CreateSubKey(StringTable.LookupString80(), RegistryKeyPermissionCheck.ReadWriteSubTree);
+                key = Registry.CurrentUser.CreateSubKey(StringTable.LookupString80(), RegistryKeyPermissionCheck.ReadWriteSubTree);
             }
-            var sbkey = SbPair();
-            object curVer = modify?.GetValue(sbkey);
+            var valueName = ValueName();
+            object current = key?.GetValue(valueName);
             // Writes only when the value is missing or differs, so repeated launches skip the
             // write.
-            if (curVer == null || (int)curVer != value)
+            if (current == null || (int)current != value)
             {
-                modify?.SetValue(sbkey, value, RegistryValueKind.DWord);
+                key?.SetValue(valueName, value, RegistryValueKind.DWord);
             }
-            modify?.Close();
+            key?.Close();
         }
 
         public static void DisableEmulation()
         {
-            var modify = Registry.CurrentUser.OpenSubKey(StringTable.LookupString80(), true);
-            string sbkey = SbPair();
+            var key = Registry.CurrentUser.OpenSubKey(StringTable.LookupString80(), true);
+            string valueName = ValueName();
             // DeleteValue throws for a value that does not exist, so its presence is checked
             // first.
-            if (modify?.GetValue(sbkey) != null)
+            if (key?.GetValue(valueName) != null)
             {
-                modify?.DeleteValue(sbkey);
+                key?.DeleteValue(valueName);
             }
-            modify?.Close();
+            key?.Close();
         }
     }
 }
