@@ -6,17 +6,17 @@ namespace Launcher
     /// </summary>
     internal static class Bootstrap
     {
-        public static void RunConsole(string key, string[] args)
+        public static void ShowStatus(string key, string[] args)
         {
             Config.formData.label2.Text = Messages.Translate(key, args);
         }
 
-        public static void HideConsole()
+        public static void HideStartButton()
         {
             Config.formData.button1.Visible = false;
         }
 
-        public static void RunConsole()
+        public static void ShowStartButton()
         {
             Config.formData.button1.Visible = true;
         }

@@ -17,8 +17,8 @@ namespace Launcher
     {
         public static void StartWorker()
         {
-            Bootstrap.RunConsole(StringTable.LookupString74(), new string[0]);
-            Bootstrap.HideConsole();
+            Bootstrap.ShowStatus(StringTable.LookupString74(), new string[0]);
+            Bootstrap.HideStartButton();
 
             var worker = new BackgroundWorker();
             // Runs on a thread-pool thread. A missing file, fewer than seven parts or a
@@ -58,8 +58,8 @@ namespace Launcher
             // Raised once DoWork returns, whether it finished normally or through the catch.
             worker.RunWorkerCompleted += delegate
             {
-                Bootstrap.RunConsole(StringTable.LookupString78(), new string[0]);
-                Bootstrap.RunConsole();
+                Bootstrap.ShowStatus(StringTable.LookupString78(), new string[0]);
+                Bootstrap.ShowStartButton();
             };
             if (worker.IsBusy)
             {
