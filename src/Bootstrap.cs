@@ -8,17 +8,17 @@ namespace Launcher
     {
         public static void ShowStatus(string key, string[] args)
         {
-            Config.formData.label2.Text = Messages.Translate(key, args);
+            Config.MainForm.label2.Text = Messages.Translate(key, args);
         }
 
         public static void HideStartButton()
         {
-            Config.formData.button1.Visible = false;
+            Config.MainForm.button1.Visible = false;
         }
 
         public static void ShowStartButton()
         {
-            Config.formData.button1.Visible = true;
+            Config.MainForm.button1.Visible = true;
         }
     }
 }

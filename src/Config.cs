@@ -11,7 +11,7 @@ namespace Launcher
     /// </summary>
     internal static class Config
     {
-        public static string BFilePath = Path.Combine(Application.StartupPath, "Launcher.cfg");
+        public static string ConfigFilePath = Path.Combine(Application.StartupPath, "Launcher.cfg");
 
         public static string LoginUrl;
         public static string WhiteList;
@@ -42,6 +42,6 @@ namespace Launcher
             { "1920x1080", "1920 x 1080" },
         };
 
-        public static GForm formData;
+        public static GForm MainForm;
     }
 }

@@ -200,7 +200,7 @@ namespace Launcher
                 regs.Close();
 
                 // Callback Changes
-                Config.formData.label2.Text = Messages.TranslateLast();
+                Config.MainForm.label2.Text = Messages.TranslateLast();
             }
             else
             {

@@ -28,26 +28,26 @@ namespace Launcher
                 try
                 {
                     // Get Filepath
-                    if (!File.Exists(Config.BFilePath))
+                    if (!File.Exists(Config.ConfigFilePath))
                     {
                         throw new Exception(Messages.Translate(StringTable.LookupString75()));
                     }
 
                     // Split Parts
-                    var SplitParts = Regex.Split(StringCipher.Decrypt(File.ReadAllText(Config.BFilePath), StringTable.LookupString76()), StringTable.LookupString77());
+                    var parts = Regex.Split(StringCipher.Decrypt(File.ReadAllText(Config.ConfigFilePath), StringTable.LookupString76()), StringTable.LookupString77());
 
                     // Save Parts
-                    Config.LoginUrl = SplitParts[0];
+                    Config.LoginUrl = parts[0];
                     // Parts are positional. The decrypted file must list its fields in exactly
                     // this order, 0 to 6.
-                    Config.WhiteList = SplitParts[1];
-                    Config.ClientPath = SplitParts[2];
-                    Config.AppMutex = SplitParts[3];
-                    Config.PatcherHash = SplitParts[4];
-                    Config.PatchVersion = SplitParts[5];
+                    Config.WhiteList = parts[1];
+                    Config.ClientPath = parts[2];
+                    Config.AppMutex = parts[3];
+                    Config.PatcherHash = parts[4];
+                    Config.PatchVersion = parts[5];
                     // int.Parse throws FormatException on non-numeric text, and the catch below
                     // handles it.
-                    Config.EmuValue = int.Parse(SplitParts[6]);
+                    Config.EmuValue = int.Parse(parts[6]);
                 }
                 catch (Exception ex)
                 {

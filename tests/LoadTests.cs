@@ -15,7 +15,7 @@ namespace Launcher.Tests
             Ui.WriteConfig(parts?.Split('|') ?? new string[0]);
             if (parts == null)
             {
-                File.Delete(Config.BFilePath);
+                File.Delete(Config.ConfigFilePath);
             }
             string ready = Messages.Translate(StringTable.LookupString78());
             string missing = Messages.Translate(StringTable.LookupString75());

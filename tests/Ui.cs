@@ -34,8 +34,8 @@ namespace Launcher.Tests
         // test host's folder is not the launcher's, so the file goes to a temporary one.
         public static void WriteConfig(params string[] parts)
         {
-            Config.BFilePath = Path.Combine(Path.GetTempPath(), "Launcher.Tests.cfg");
-            File.WriteAllText(Config.BFilePath, StringCipher.Encrypt(string.Join(StringTable.LookupString77(), parts), StringTable.LookupString76()));
+            Config.ConfigFilePath = Path.Combine(Path.GetTempPath(), "Launcher.Tests.cfg");
+            File.WriteAllText(Config.ConfigFilePath, StringCipher.Encrypt(string.Join(StringTable.LookupString77(), parts), StringTable.LookupString76()));
         }
 
         // Answers every message box opened while the action runs, on whichever thread, as a user
@@ -73,9 +73,9 @@ namespace Launcher.Tests
         public static GForm OpenMainWindow()
         {
             Config.Lang = 0;
-            Config.formData = new GForm();
-            Config.formData.Show();
-            return Config.formData;
+            Config.MainForm = new GForm();
+            Config.MainForm.Show();
+            return Config.MainForm;
         }
     }
 }
