@@ -11,8 +11,8 @@ namespace Launcher
     /// </summary>
     internal class Messages
     {
-        private static string signstring;
-        private static object[] saveargs;
+        private static string lastKey;
+        private static object[] lastArguments;
 
         /// <summary>
         /// All three tables share the same keys. A key added to only one table makes Translate
@@ -81,23 +81,23 @@ namespace Launcher
         /// Stores the key and arguments before the lookup so TranslateLast can render the same
         /// message again after the language changes. This happens even when no entry matches.
         /// </summary>
-        public static string Translate(string s, params object[] Arguments)
+        public static string Translate(string key, params object[] arguments)
         {
-            signstring = s;
-            saveargs = Arguments;
+            lastKey = key;
+            lastArguments = arguments;
 
             // Any Lang value other than 0, 1 or 2 matches no table and falls through to null.
             if (Config.Lang == 0)
             {
                 foreach (var pair in FirstLanguage)
                 {
-                    if (pair.Key == s)
+                    if (pair.Key == key)
                     {
                         // string.Format needs at least as many arguments as the template's highest
                         // placeholder index plus one. Extra arguments are ignored, and too few
                         // throw FormatException. For example, a template containing {0} with the
                         // single argument ClientPath shows that path.
-                        return string.Format(pair.Value, Arguments);
+                        return string.Format(pair.Value, arguments);
                     }
                 }
             }
@@ -105,9 +105,9 @@ namespace Launcher
             {
                 foreach (var pair in SecondLanguage)
                 {
-                    if (pair.Key == s)
+                    if (pair.Key == key)
                     {
-                        return string.Format(pair.Value, Arguments);
+                        return string.Format(pair.Value, arguments);
                     }
                 }
             }
@@ -115,9 +115,9 @@ namespace Launcher
             {
                 foreach (var pair in ThirdLanguage)
                 {
-                    if (pair.Key == s)
+                    if (pair.Key == key)
                     {
-                        return string.Format(pair.Value, Arguments);
+                        return string.Format(pair.Value, arguments);
                     }
                 }
             }
@@ -130,7 +130,7 @@ namespace Launcher
         /// </summary>
         public static string TranslateLast()
         {
-            return Translate(signstring, saveargs);
+            return Translate(lastKey, lastArguments);
         }
     }
 }
