@@ -32,7 +32,7 @@ namespace Launcher
                 }
 
                 // prepare start
-                var prepareApplication = new Process
+                var client = new Process
                 {
                     StartInfo =
                     {
@@ -42,9 +42,9 @@ namespace Launcher
                 };
                 
                 // execute exe
-                prepareApplication.Start();
+                client.Start();
                 // Waits at most 2000 ms, then continues whether or not the client has exited.
-                prepareApplication.WaitForExit(2000);
+                client.WaitForExit(2000);
 
                 // Close Form
                 Application.Exit();
